@@ -17,7 +17,7 @@ namespace Api.Service.MC.Example
             {
                 request = new GetProjectInfosRequest(Guid.Parse(args[0]));
             }
-            catch (ArgumentException ex)
+            catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is IndexOutOfRangeException)
             {
                 Console.WriteLine(ex.Message);
                 return 1;

@@ -79,5 +79,12 @@ namespace Api.Service.MC.Tests
             Assert.True(sentDispose.CanDispose);
             Assert.Equal(dispose.ChildrenGuids, sentDispose.ChildrenGuids);
         }
+
+        [Fact]
+        public void ExampleReturnsOneForAMalformedOrMissingCallee()
+        {
+            Assert.Equal(1, Example.Program.Main(new[] { "not-a-guid" }));
+            Assert.Equal(1, Example.Program.Main(new string[0]));
+        }
     }
 }
