@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Api.Internal.Infos;
-using Api.Service.MC.Responses;
 
 namespace Api.Service.MC.Responses
 {

@@ -1,5 +1,4 @@
 using System;
-using Api.Service.MC.Responses;
 
 namespace Api.Service.MC.Responses
 {
